@@ -14,7 +14,9 @@ public class ScreenFader : MonoBehaviour
 		{
 			alpha += Time.deltaTime * fadeSpeed;
 			if (alpha >= 1)
+			{
 				fadeState = FadeState.InEnd;
+			}
 		}
 	}
 }
