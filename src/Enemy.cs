@@ -9,7 +9,7 @@ public class Enemy : MonoBehaviour {
 	public Vector3 targetPosition;
 	public int timethink;
 	
-	private float ellipsedTime;
+	private float elapsedTime;
 	public float timeStep;
 	
 	public int t;
@@ -30,11 +30,11 @@ public class Enemy : MonoBehaviour {
 	}
 	
 	void Update () {
-		ellipsedTime += Time.deltaTime * 1000;
+		elapsedTime += Time.deltaTime * 1000;
 		
 		// Runs every whole tick owed, so one long frame catches up several ticks.
-		while(ellipsedTime >= timeStep) {
-			ellipsedTime -= timeStep;
+		while(elapsedTime >= timeStep) {
+			elapsedTime -= timeStep;
 			UpdateLogic();
 		}
 		
